@@ -1,0 +1,4 @@
+public enum WindowName
+{
+	Window_Bag
+}
